@@ -108,6 +108,32 @@ public class FormTests : IDisposable
     }
 
     [Fact]
+    public void AboutSupportLabelOpensGameSiteInIexplore()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        string opened = Path.Combine(folder, "opened");
+        Directory.CreateDirectory(folder);
+        File.WriteAllText(Path.Combine(folder, "iexplore.exe"), "#!/bin/sh\necho \"$1\" > " + opened + ".part && mv " + opened + ".part " + opened + "\n");
+        System.Diagnostics.Process.Start("chmod", "+x " + folder + "/iexplore.exe").WaitForExit();
+        string path = Environment.GetEnvironmentVariable("PATH");
+        Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+        try
+        {
+            using (About about = new About())
+            {
+                Raise(about.Controls.Find("www_talderio_netlabel5", true)[0], "OnClick");
+            }
+            for (int wait = 0; wait < 50 && !File.Exists(opened); wait++) System.Threading.Thread.Sleep(100);
+            Assert.Equal(Common.GameHttp, File.ReadAllText(opened).Trim());
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+            Directory.Delete(folder, true);
+        }
+    }
+
+    [Fact]
     public void RegeditNavigatesToRegistrationPageAsScriptObject()
     {
         using (Regedit regedit = new Regedit())
