@@ -10,6 +10,13 @@ namespace www_taldeRio_net
             {
                 components.Dispose();
             }
+            // The images that MainStyle and the mouse events load with Image.FromFile keep their files
+            // open until disposed.
+            if (disposing)
+            {
+                if (this.BackgroundImage != null) this.BackgroundImage.Dispose();
+                if (this.imageButton2.Image != null) this.imageButton2.Image.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -39,16 +39,17 @@ namespace www_taldeRio_net
             catch
             {
                 MessageBox.Show("配置文件出错!", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // The form closes from inside the constructor, and the return keeps the labels
-                // below from reading the null file object.
-                this.Close();
+                // The form closes once it loads, as a close before its handle exists would dispose
+                // it under the caller's show. The return keeps the labels below from reading the null
+                // file object.
+                this.Load += (sender, e) => this.Close();
                 return;
             }
 
             //信息显示
             LB_Version.Text = "游戏盒子 " + updaterXmlFiles.GetNodeValue("//Version") + "(" + updaterXmlFiles.GetNodeValue("//LastUpdateTime") + ")";
             // Years come from the local clock, not from the update list.
-            LB_BQ.Text = "版权所有 (C) " + DateTime.Now.Year.ToString() + "," + Common.GameUserName + " " + Common.GameUserName + "保留一切版权。";
+            LB_BQ.Text = "版权所有 (C) " + DateTime.Now.Year.ToString() + "," + Common.GameUserName + " 保留一切版权。";
             Lb_Copyright.Text = "Copyright 2010 - " + DateTime.Now.Year.ToString() + " " + Common.GameUserName + ".ALL Rights Reserved";
         }
 

@@ -12,9 +12,7 @@ namespace www_taldeRio_net
         static void Main(string[] args)
         {
             Form form = args.Length > 0 && args[0] == "Regedit" ? (Form)new Regedit() : new About();
-            // About closes itself in its constructor when UpdateList.xml is missing or broken.
-            if (!form.IsDisposed)
-                Application.Run(form);
+            Application.Run(form);
         }
     }
 }

@@ -10,6 +10,14 @@ namespace www_taldeRio_net
             {
                 components.Dispose();
             }
+            // The images that MainStyle and the mouse events load with Image.FromFile keep their files
+            // open until disposed.
+            if (disposing)
+            {
+                if (this.BackgroundImage != null) this.BackgroundImage.Dispose();
+                if (this.www_talderio_netPic_Loading.Image != null) this.www_talderio_netPic_Loading.Image.Dispose();
+                if (this.www_talderio_netimageButton2.Image != null) this.www_talderio_netimageButton2.Image.Dispose();
+            }
             base.Dispose(disposing);
         }
 
