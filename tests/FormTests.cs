@@ -84,7 +84,7 @@ public class FormTests : IDisposable
     [Fact]
     public void AboutClosesOnOkButtonAndClosePicture()
     {
-        foreach (string name in new[] { "www_talderio_netBtn_True", "imageButton2" })
+        foreach (string name in new[] { "Btn_True", "imageButton2" })
         {
             About about = new About();
             about.Show();
@@ -121,7 +121,7 @@ public class FormTests : IDisposable
         {
             using (About about = new About())
             {
-                Raise(about.Controls.Find("www_talderio_netlabel5", true)[0], "OnClick");
+                Raise(about.Controls.Find("label5", true)[0], "OnClick");
             }
             for (int wait = 0; wait < 50 && !File.Exists(opened); wait++) System.Threading.Thread.Sleep(100);
             Assert.Equal(Common.GameHttp, File.ReadAllText(opened).Trim());

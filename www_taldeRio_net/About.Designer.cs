@@ -28,8 +28,8 @@ namespace www_taldeRio_net
             this.LB_Version = new System.Windows.Forms.Label();
             this.LB_BQ = new System.Windows.Forms.Label();
             this.Lb_Copyright = new System.Windows.Forms.Label();
-            this.www_talderio_netlabel5 = new System.Windows.Forms.Label();
-            this.www_talderio_netBtn_True = new LT.WinForm.ImageButton.ImageButton();
+            this.label5 = new System.Windows.Forms.Label();
+            this.Btn_True = new LT.WinForm.ImageButton.ImageButton();
             this.imageButton2 = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.imageButton2)).BeginInit();
             this.SuspendLayout();
@@ -76,32 +76,32 @@ namespace www_taldeRio_net
             this.Lb_Copyright.TabIndex = 8;
             this.Lb_Copyright.Text = "Copyright 2010 - 2011 taldeRio.ALL Rights Reserved";
             // 
-            // www_talderio_netlabel5
+            // label5
             // 
-            this.www_talderio_netlabel5.AutoSize = true;
-            this.www_talderio_netlabel5.BackColor = System.Drawing.Color.Transparent;
-            this.www_talderio_netlabel5.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.www_talderio_netlabel5.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.www_talderio_netlabel5.Location = new System.Drawing.Point(60, 181);
-            this.www_talderio_netlabel5.Name = "www_talderio_netlabel5";
-            this.www_talderio_netlabel5.Size = new System.Drawing.Size(149, 12);
-            this.www_talderio_netlabel5.TabIndex = 9;
-            this.www_talderio_netlabel5.Text = "92Game工作室提供技术支持";
-            this.www_talderio_netlabel5.Click += new System.EventHandler(this.label5_Click);
+            this.label5.AutoSize = true;
+            this.label5.BackColor = System.Drawing.Color.Transparent;
+            this.label5.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.label5.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.label5.Location = new System.Drawing.Point(60, 181);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(149, 12);
+            this.label5.TabIndex = 9;
+            this.label5.Text = "92Game工作室提供技术支持";
+            this.label5.Click += new System.EventHandler(this.label5_Click);
             // 
-            // www_talderio_netBtn_True
+            // Btn_True
             // 
-            this.www_talderio_netBtn_True.ButtonImage = global::www_taldeRio_net.Properties.Resources.Btn_A_1;
-            this.www_talderio_netBtn_True.ButtonText = "确 定";
-            this.www_talderio_netBtn_True.Cursor = System.Windows.Forms.Cursors.Arrow;
-            this.www_talderio_netBtn_True.ForeColor = System.Drawing.Color.Black;
-            this.www_talderio_netBtn_True.Location = new System.Drawing.Point(165, 212);
-            this.www_talderio_netBtn_True.MouseClickImage = global::www_taldeRio_net.Properties.Resources.Btn_A_3;
-            this.www_talderio_netBtn_True.MouseOverImage = global::www_taldeRio_net.Properties.Resources.Btn_A_2;
-            this.www_talderio_netBtn_True.Name = "www_talderio_netBtn_True";
-            this.www_talderio_netBtn_True.Size = new System.Drawing.Size(75, 22);
-            this.www_talderio_netBtn_True.TabIndex = 4;
-            this.www_talderio_netBtn_True.Click += new LT.WinForm.ImageButton.ImageButton.ClickEventHandler(this.imageButton2_Click);
+            this.Btn_True.ButtonImage = global::www_taldeRio_net.Properties.Resources.Btn_A_1;
+            this.Btn_True.ButtonText = "确 定";
+            this.Btn_True.Cursor = System.Windows.Forms.Cursors.Arrow;
+            this.Btn_True.ForeColor = System.Drawing.Color.Black;
+            this.Btn_True.Location = new System.Drawing.Point(165, 212);
+            this.Btn_True.MouseClickImage = global::www_taldeRio_net.Properties.Resources.Btn_A_3;
+            this.Btn_True.MouseOverImage = global::www_taldeRio_net.Properties.Resources.Btn_A_2;
+            this.Btn_True.Name = "Btn_True";
+            this.Btn_True.Size = new System.Drawing.Size(75, 22);
+            this.Btn_True.TabIndex = 4;
+            this.Btn_True.Click += new LT.WinForm.ImageButton.ImageButton.ClickEventHandler(this.imageButton2_Click);
             // 
             // imageButton2
             // 
@@ -122,12 +122,12 @@ namespace www_taldeRio_net
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(418, 255);
             this.Controls.Add(this.imageButton2);
-            this.Controls.Add(this.www_talderio_netlabel5);
+            this.Controls.Add(this.label5);
             this.Controls.Add(this.Lb_Copyright);
             this.Controls.Add(this.LB_BQ);
             this.Controls.Add(this.LB_Version);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.www_talderio_netBtn_True);
+            this.Controls.Add(this.Btn_True);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "About";
             this.ShowInTaskbar = false;
@@ -141,12 +141,12 @@ namespace www_taldeRio_net
 
         #endregion
 
-        private LT.WinForm.ImageButton.ImageButton www_talderio_netBtn_True;
+        private LT.WinForm.ImageButton.ImageButton Btn_True;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label LB_Version;
         private System.Windows.Forms.Label LB_BQ;
         private System.Windows.Forms.Label Lb_Copyright;
-        private System.Windows.Forms.Label www_talderio_netlabel5;
+        private System.Windows.Forms.Label label5;
         private System.Windows.Forms.PictureBox imageButton2;
     }
 }

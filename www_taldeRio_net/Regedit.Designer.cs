@@ -15,8 +15,8 @@ namespace www_taldeRio_net
             if (disposing)
             {
                 if (this.BackgroundImage != null) this.BackgroundImage.Dispose();
-                if (this.www_talderio_netPic_Loading.Image != null) this.www_talderio_netPic_Loading.Image.Dispose();
-                if (this.www_talderio_netimageButton2.Image != null) this.www_talderio_netimageButton2.Image.Dispose();
+                if (this.Pic_Loading.Image != null) this.Pic_Loading.Image.Dispose();
+                if (this.imageButton2.Image != null) this.imageButton2.Image.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -27,13 +27,13 @@ namespace www_taldeRio_net
         {
             this.WB_Regedit = new System.Windows.Forms.WebBrowser();
             this.label1 = new System.Windows.Forms.Label();
-            this.www_talderio_netPan_Loading = new System.Windows.Forms.Panel();
+            this.Pan_Loading = new System.Windows.Forms.Panel();
             this.Txt_Loading = new System.Windows.Forms.Label();
-            this.www_talderio_netPic_Loading = new System.Windows.Forms.PictureBox();
-            this.www_talderio_netimageButton2 = new System.Windows.Forms.PictureBox();
-            this.www_talderio_netPan_Loading.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.www_talderio_netPic_Loading)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.www_talderio_netimageButton2)).BeginInit();
+            this.Pic_Loading = new System.Windows.Forms.PictureBox();
+            this.imageButton2 = new System.Windows.Forms.PictureBox();
+            this.Pan_Loading.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.Pic_Loading)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imageButton2)).BeginInit();
             this.SuspendLayout();
             // 
             // WB_Regedit
@@ -58,15 +58,15 @@ namespace www_taldeRio_net
             this.label1.TabIndex = 9;
             this.label1.Text = "会员注册";
             // 
-            // www_talderio_netPan_Loading
+            // Pan_Loading
             // 
-            this.www_talderio_netPan_Loading.BackColor = System.Drawing.Color.White;
-            this.www_talderio_netPan_Loading.Controls.Add(this.Txt_Loading);
-            this.www_talderio_netPan_Loading.Controls.Add(this.www_talderio_netPic_Loading);
-            this.www_talderio_netPan_Loading.Location = new System.Drawing.Point(96, 102);
-            this.www_talderio_netPan_Loading.Name = "www_talderio_netPan_Loading";
-            this.www_talderio_netPan_Loading.Size = new System.Drawing.Size(200, 100);
-            this.www_talderio_netPan_Loading.TabIndex = 10;
+            this.Pan_Loading.BackColor = System.Drawing.Color.White;
+            this.Pan_Loading.Controls.Add(this.Txt_Loading);
+            this.Pan_Loading.Controls.Add(this.Pic_Loading);
+            this.Pan_Loading.Location = new System.Drawing.Point(96, 102);
+            this.Pan_Loading.Name = "Pan_Loading";
+            this.Pan_Loading.Size = new System.Drawing.Size(200, 100);
+            this.Pan_Loading.TabIndex = 10;
             // 
             // Txt_Loading
             // 
@@ -80,34 +80,34 @@ namespace www_taldeRio_net
             this.Txt_Loading.TabIndex = 1;
             this.Txt_Loading.Text = "载入中...";
             // 
-            // www_talderio_netPic_Loading
+            // Pic_Loading
             // 
-            this.www_talderio_netPic_Loading.Location = new System.Drawing.Point(20, 23);
-            this.www_talderio_netPic_Loading.Name = "www_talderio_netPic_Loading";
-            this.www_talderio_netPic_Loading.Size = new System.Drawing.Size(50, 50);
-            this.www_talderio_netPic_Loading.TabIndex = 0;
-            this.www_talderio_netPic_Loading.TabStop = false;
+            this.Pic_Loading.Location = new System.Drawing.Point(20, 23);
+            this.Pic_Loading.Name = "Pic_Loading";
+            this.Pic_Loading.Size = new System.Drawing.Size(50, 50);
+            this.Pic_Loading.TabIndex = 0;
+            this.Pic_Loading.TabStop = false;
             // 
-            // www_talderio_netimageButton2
+            // imageButton2
             // 
-            this.www_talderio_netimageButton2.BackColor = System.Drawing.Color.Transparent;
-            this.www_talderio_netimageButton2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.www_talderio_netimageButton2.Location = new System.Drawing.Point(363, 1);
-            this.www_talderio_netimageButton2.Name = "www_talderio_netimageButton2";
-            this.www_talderio_netimageButton2.Size = new System.Drawing.Size(35, 20);
-            this.www_talderio_netimageButton2.TabIndex = 11;
-            this.www_talderio_netimageButton2.TabStop = false;
-            this.www_talderio_netimageButton2.MouseLeave += new System.EventHandler(this.imageButton2_MouseLeave);
-            this.www_talderio_netimageButton2.Click += new System.EventHandler(this.imageButton2_Click);
-            this.www_talderio_netimageButton2.MouseEnter += new System.EventHandler(this.imageButton2_MouseEnter);
+            this.imageButton2.BackColor = System.Drawing.Color.Transparent;
+            this.imageButton2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.imageButton2.Location = new System.Drawing.Point(363, 1);
+            this.imageButton2.Name = "imageButton2";
+            this.imageButton2.Size = new System.Drawing.Size(35, 20);
+            this.imageButton2.TabIndex = 11;
+            this.imageButton2.TabStop = false;
+            this.imageButton2.MouseLeave += new System.EventHandler(this.imageButton2_MouseLeave);
+            this.imageButton2.Click += new System.EventHandler(this.imageButton2_Click);
+            this.imageButton2.MouseEnter += new System.EventHandler(this.imageButton2_MouseEnter);
             // 
             // Regedit
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 347);
-            this.Controls.Add(this.www_talderio_netimageButton2);
-            this.Controls.Add(this.www_talderio_netPan_Loading);
+            this.Controls.Add(this.imageButton2);
+            this.Controls.Add(this.Pan_Loading);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.WB_Regedit);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
@@ -116,10 +116,10 @@ namespace www_taldeRio_net
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Regedit";
             this.TransparencyKey = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(65)))), ((int)(((byte)(0)))));
-            this.www_talderio_netPan_Loading.ResumeLayout(false);
-            this.www_talderio_netPan_Loading.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.www_talderio_netPic_Loading)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.www_talderio_netimageButton2)).EndInit();
+            this.Pan_Loading.ResumeLayout(false);
+            this.Pan_Loading.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.Pic_Loading)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imageButton2)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -128,9 +128,9 @@ namespace www_taldeRio_net
 
         private System.Windows.Forms.WebBrowser WB_Regedit;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Panel www_talderio_netPan_Loading;
-        private System.Windows.Forms.PictureBox www_talderio_netPic_Loading;
+        private System.Windows.Forms.Panel Pan_Loading;
+        private System.Windows.Forms.PictureBox Pic_Loading;
         private System.Windows.Forms.Label Txt_Loading;
-        private System.Windows.Forms.PictureBox www_talderio_netimageButton2;
+        private System.Windows.Forms.PictureBox imageButton2;
     }
 }

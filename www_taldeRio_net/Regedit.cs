@@ -44,14 +44,14 @@ namespace www_taldeRio_net
             this.BackgroundImage = Image.FromFile("Skin/DefaultSkin/Regedit_bg.png");
 
             //定义进程窗口样式
-            this.www_talderio_netPic_Loading.Image = Image.FromFile("Skin/DefaultSkin/loadingdata.gif");
-            this.www_talderio_netPic_Loading.Location = new Point(145, 100);
+            this.Pic_Loading.Image = Image.FromFile("Skin/DefaultSkin/loadingdata.gif");
+            this.Pic_Loading.Location = new Point(145, 100);
             this.Txt_Loading.Location = new Point(200, 120);
             // The panel takes the browser's bounds, 3,59 and 395x284, so it covers the page until
             // loading completes.
-            this.www_talderio_netPan_Loading.Location = new Point(3, 59);
-            this.www_talderio_netPan_Loading.Width=395;
-            this.www_talderio_netPan_Loading.Height=284;
+            this.Pan_Loading.Location = new Point(3, 59);
+            this.Pan_Loading.Width=395;
+            this.Pan_Loading.Height=284;
         }
         #region 窗口拖动
         private void Window_CanDrap(object sender, MouseEventArgs e)
@@ -86,19 +86,19 @@ namespace www_taldeRio_net
             // DocumentCompleted also fires for frames. Only the top document's completion hides
             // the loading cover.
             if (e.Url != this.WB_Regedit.Document.Url) return;
-            this.www_talderio_netPan_Loading.Visible = false;
+            this.Pan_Loading.Visible = false;
         }
 
         #region 鼠标事件
         private void imageButton2_MouseEnter(object sender, EventArgs e)
         {
-            this.www_talderio_netimageButton2.Image = Image.FromFile("Skin/DefaultSkin/MouseEnter_close.png");
+            this.imageButton2.Image = Image.FromFile("Skin/DefaultSkin/MouseEnter_close.png");
         }
 
         private void imageButton2_MouseLeave(object sender, EventArgs e)
         {
-            this.www_talderio_netimageButton2.Image.Dispose();
-            this.www_talderio_netimageButton2.Image = null;
+            this.imageButton2.Image.Dispose();
+            this.imageButton2.Image = null;
         }
         #endregion
 
