@@ -1,6 +1,3 @@
-using System.Security.Cryptography;
-using System.Windows.Controls;
-using System.Media;
 namespace FrameWork
 {
     /// <summary>

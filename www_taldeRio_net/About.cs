@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using LT.WinForm.ImageButton;
 using FrameWork;
 
 namespace www_taldeRio_net

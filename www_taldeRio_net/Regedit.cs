@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using LT.WinForm.ImageButton;
 using FrameWork;
 using System.Runtime.InteropServices;
 
