@@ -26,7 +26,7 @@ namespace www_taldeRio_net
         public About()
         {
             InitializeComponent();
-            this.MouseDown += new MouseEventHandler(this.Window_CanDrap);
+            this.MouseDown += new MouseEventHandler(this.Window_CanDrag);
             this.MainStyle();
             String AppPath = Application.StartupPath;//获取盒子相对路径
             String ListFile = AppPath + "\\UpdateList.xml";
@@ -58,7 +58,7 @@ namespace www_taldeRio_net
             this.BackgroundImage = Image.FromFile("Skin/DefaultSkin/About_bg.png");
         }
         #region 窗口拖动
-        private void Window_CanDrap(object sender, MouseEventArgs e)
+        private void Window_CanDrag(object sender, MouseEventArgs e)
         {
             // The form holds the mouse capture after the press, so it is released first to let the
             // system drag take over.

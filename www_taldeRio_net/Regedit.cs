@@ -25,7 +25,7 @@ namespace www_taldeRio_net
         public Regedit()
         {
             InitializeComponent();
-            this.MouseDown += new MouseEventHandler(this.Window_CanDrap);
+            this.MouseDown += new MouseEventHandler(this.Window_CanDrag);
 
             this.MainStyle();
 
@@ -53,7 +53,7 @@ namespace www_taldeRio_net
             this.Pan_Loading.Height=284;
         }
         #region 窗口拖动
-        private void Window_CanDrap(object sender, MouseEventArgs e)
+        private void Window_CanDrag(object sender, MouseEventArgs e)
         {
             ReleaseCapture();
             // Same title-bar drag as the About box: 0xA1 with HTCAPTION.
